@@ -48,7 +48,7 @@ namespace AxInterop.TpaDiagnoseLib
                 // event channel.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(_DTpaDiagnoseEvents));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -60,7 +60,7 @@ namespace AxInterop.TpaDiagnoseLib
                 // cookie is null if CreateSink failed; that exception is caught here.
                 this.cookie.Disconnect();
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
@@ -73,7 +73,7 @@ namespace AxInterop.TpaDiagnoseLib
                 // InvalidActiveXStateException instead of calling the control.
                 this.ocx = ((_DTpaDiagnose)(this.GetOcx()));
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
